@@ -318,7 +318,7 @@ namespace KuroNotepad
             // 
             // saveFileDlg
             // 
-            this.saveFileDlg.Filter = "テキスト文書 (*.txt)|*.txt|すべてのファイル (*.*)|*.*\"";
+            this.saveFileDlg.Filter = "テキスト文書 (*.txt)|*.txt|すべてのファイル (*.*)|*.*";
             this.saveFileDlg.Title = "名前を付けて保存";
             // 
             // statusStrip1

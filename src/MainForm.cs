@@ -656,7 +656,9 @@ namespace KuroNotepad
                 {
                     // Line and column are zero-based. With the caret at index 12 on a line
                     // starting at index 10, column is 2 and the label shows "3 列".
-                    line = (textBox1.GetLineFromCharIndex(textBox1.SelectionStart));
+                    // Mono's GetLineFromCharIndex counts from 1, so the line is the number of
+                    // line breaks before the caret.
+                    line = textBox1.Text.Substring(0, textBox1.SelectionStart).Count(c => c == '\n');
                     column = (textBox1.SelectionStart - textBox1.GetFirstCharIndexFromLine(line));
                     // The trailing spaces pad the label text.
                     position.Text = "  " + (line + 1).ToString() + " 行、" + (column + 1).ToString() + " 列               ";
@@ -792,9 +794,9 @@ namespace KuroNotepad
             var dr = System.Windows.Forms.DialogResult.None;
             var jump = new JumpForm();
             // This is the caret's line, counted from 1.
-            jump.currentline = textBox1.GetLineFromCharIndex(textBox1.SelectionStart) + 1; //カレントを基準に
+            jump.currentline = textBox1.Text.Substring(0, textBox1.SelectionStart).Count(c => c == '\n') + 1; //カレントを基準に
             jump.totalline = index;
-            jump.n = textBox1.GetLineFromCharIndex(textBox1.SelectionStart) + 1;
+            jump.n = jump.currentline;
 
             //フォームの引数設定 v1.0.4 座標情報を渡す
             jump.Location = PointToScreen(textBox1.Location);
@@ -878,10 +880,10 @@ namespace KuroNotepad
                     if (Lastindex)
                     {
                         int temp;
-                        // The backward search starts before the current selection. With
-                        // SelectionStart 2 and SelectionLength 5, temp is -3, LastIndexOf throws,
-                        // and the result is reported as not found.
-                        temp = (textBox1.SelectionStart - textBox1.SelectionLength);
+                        // The backward search starts just before the current selection. At the
+                        // start of the text temp is -1, LastIndexOf throws, and the result is
+                        // reported as not found.
+                        temp = (textBox1.SelectionStart - 1);
                         if (!DaimonjiFlag)
                             index = textBox1.Text.LastIndexOf(keyword, temp, StringComparison.OrdinalIgnoreCase);
                         else

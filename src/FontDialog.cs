@@ -1,0 +1,45 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace KuroNotepad
+{
+    //オリジナルのフォントダイアログ
+    public partial class FontDialog : Form
+    {
+        //表示中のフォント
+        private Font font;
+
+        public FontDialog()
+        {
+            InitializeComponent();
+            //インストールされているフォント
+            foreach (FontFamily family in FontFamily.Families)
+                listBox1.Items.Add(family.Name);
+            //太字と斜体は前回の設定から
+            Bold.Checked = Properties.Settings.Default.boldFlag;
+            Italic.Checked = Properties.Settings.Default.ItalicFlag;
+        }
+
+        //選択されたフォント 太字と斜体はチェック状態から
+        public Font CurrentFont
+        {
+            get
+            {
+                FontStyle style = FontStyle.Regular;
+                if (Bold.Checked)
+                    style |= FontStyle.Bold;
+                if (Italic.Checked)
+                    style |= FontStyle.Italic;
+                string name = listBox1.SelectedItem as string ?? font.FontFamily.Name;
+                return new Font(name, (float)numericUpDown1.Value, style, GraphicsUnit.Point, font.GdiCharSet);
+            }
+            set
+            {
+                font = value;
+                listBox1.SelectedItem = value.FontFamily.Name;
+                numericUpDown1.Value = (decimal)value.SizeInPoints;
+            }
+        }
+    }
+}
