@@ -819,7 +819,9 @@ namespace KuroNotepad
         private void menuFind_Click(object sender, EventArgs e)
         {
             //起動していない場合のみ実行
-            if (OwnedForms.Length == 0)
+            // Mono keeps a closed MessageBox among the main form's OwnedForms, so only a visible
+            // owned form counts as open.
+            if (!OwnedForms.Any(f => f.Visible))
             {
                 var searchform = new SearchForm();
                 searchform.Form1 = this;
@@ -832,7 +834,7 @@ namespace KuroNotepad
                 searchform.Show();
             } else
             {
-                OwnedForms[0].Activate();
+                OwnedForms.First(f => f.Visible).Activate();
             }
         }
         #endregion
@@ -843,7 +845,9 @@ namespace KuroNotepad
         private void menuReplace_Click(object sender, EventArgs e)
         {
             //起動していない場合のみ実行
-            if (OwnedForms.Length == 0)
+            // Mono keeps a closed MessageBox among the main form's OwnedForms, so only a visible
+            // owned form counts as open.
+            if (!OwnedForms.Any(f => f.Visible))
             {
                 var replaceform = new ReplaceForm();
                 replaceform.Form1 = this;
@@ -856,7 +860,7 @@ namespace KuroNotepad
                 replaceform.Show();
             } else
             {
-                OwnedForms[0].Activate();
+                OwnedForms.First(f => f.Visible).Activate();
             }
         }
         //検索処理

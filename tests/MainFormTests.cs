@@ -333,6 +333,25 @@ namespace KuroNotepad.Tests
         }
 
         [Test]
+        public void FindOpensAgainAfterAMessage()
+        {
+            //Program.Main と同じく Application.Run で動かす (MessageBox の親がメインフォームになる)
+            form = new MainForm();
+            bool opened = false;
+            form.Shown += delegate
+            {
+                AnswerMessage(DialogResult.OK);
+                Click("menuversion");
+                Click("menuFind");
+                opened = form.OwnedForms.OfType<SearchForm>().Any(f => f.Visible);
+                form.Close();
+            };
+            Application.Run(form);
+            Assert.AreEqual(1, messages.Count);
+            Assert.IsTrue(opened);
+        }
+
+        [Test]
         public void FindUpwardReachesAnAdjacentMatch()
         {
             Start(new MainForm());
