@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace KuroNotepad
@@ -14,8 +15,8 @@ namespace KuroNotepad
         {
             InitializeComponent();
             //インストールされているフォント
-            foreach (FontFamily family in FontFamily.Families)
-                listBox1.Items.Add(family.Name);
+            foreach (string name in FontFamily.Families.Select(family => family.Name).Distinct())
+                listBox1.Items.Add(name);
             //太字と斜体は前回の設定から
             Bold.Checked = Properties.Settings.Default.boldFlag;
             Italic.Checked = Properties.Settings.Default.ItalicFlag;
