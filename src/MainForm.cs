@@ -49,62 +49,68 @@ namespace KuroNotepad
         //起動時のスクロールバー状態
         private bool Hsb = false;
         private bool Vsb = false;
+        //最後に始めたスクロールバーのチェック
+        private int scrollbarCheck = 0;
 
         //スクロールバー状態のチェック
         private async void CheckScrollbar()
         {
-            await Task.Run(() =>
+            // Control values are read here on the UI thread, and only the measuring runs on a
+            // pool thread. A result is used only if no later check has started meanwhile.
+            string text = textBox1.Text;
+            Font font = textBox1.Font;
+            int check = ++scrollbarCheck;
+            Size size = await Task.Run(() => TextRenderer.MeasureText(text, font));
+            if (check != scrollbarCheck)
+                return;
+            //行 差分を取る
+            bool _Hsb = textBox1.ClientSize.Height < size.Height + Convert.ToInt32(textBox1.Font.Size);
+            //横幅 差分を取る
+            bool _Vsb = textBox1.ClientSize.Width < size.Width;
+            //前後比較で変更時だけ処理する
+            if (!Hsb == _Hsb || !Vsb == _Vsb)
             {
-                Size size = TextRenderer.MeasureText(textBox1.Text, textBox1.Font);
-                //行 差分を取る
-                bool _Hsb = textBox1.ClientSize.Height < size.Height + Convert.ToInt32(textBox1.Font.Size);
-                //横幅 差分を取る
-                bool _Vsb = textBox1.ClientSize.Width < size.Width;
-                //前後比較で変更時だけ処理する
-                if (!Hsb == _Hsb || !Vsb == _Vsb)
+                // The new state is stored before the UI update is posted, so a second call
+                // that arrives before the update runs compares against the new values.
+                Hsb = _Hsb;
+                Vsb = _Vsb;
+                // Hsb counts 2 and Vsb counts 1. Hsb true with Vsb false gives 2, which sets
+                // the vertical bar: Hsb holds the height comparison, so it drives the vertical
+                // bar, and Vsb holds the width comparison and drives the horizontal one.
+                switch ((Hsb ? Vsb ? 3 : 2 : Vsb ? 1 : 0))
                 {
-                    // The new state is stored before the UI update is posted, so a second call
-                    // that arrives before the update runs compares against the new values.
-                    Hsb = _Hsb;
-                    Vsb = _Vsb;
-                    // Hsb counts 2 and Vsb counts 1. Hsb true with Vsb false gives 2, which sets
-                    // the vertical bar: Hsb holds the height comparison, so it drives the vertical
-                    // bar, and Vsb holds the width comparison and drives the horizontal one.
-                    switch ((Hsb ? Vsb ? 3 : 2 : Vsb ? 1 : 0))
-                    {
-                        case 1:
-                            // This block runs on a thread-pool thread, so the ScrollBars change is
-                            // posted back to the UI thread with BeginInvoke.
-                            this.BeginInvoke((MethodInvoker)delegate ()
-                            {
-                                textBox1.ScrollBars = ScrollBars.Horizontal;
-                                textBox1.ScrollToCaret();   //ｶｰｿﾙが画面外から入力不可になる
-                            });
-                            break;
-                        case 2:
-                            this.BeginInvoke((MethodInvoker)delegate ()
-                            {
-                                textBox1.ScrollBars = ScrollBars.Vertical;
-                                textBox1.ScrollToCaret();   //ｶｰｿﾙが画面外から入力不可になる
-                            });
-                            break;
-                        case 3:
-                            this.BeginInvoke((MethodInvoker)delegate ()
-                            {
-                                textBox1.ScrollBars = ScrollBars.Both;
-                                textBox1.ScrollToCaret();   //ｶｰｿﾙが画面外から入力不可になる
-                            });
-                            break;
-                        default:
-                            this.BeginInvoke((MethodInvoker)delegate ()
-                            {
-                                textBox1.ScrollBars = ScrollBars.None;
-                                textBox1.ScrollToCaret();   //無駄に消したり表示させないよう比較した時だけ処理する
-                            });
-                            break;
-                    }
+                    case 1:
+                        // The ScrollBars change is posted with BeginInvoke and runs after the
+                        // current message.
+                        this.BeginInvoke((MethodInvoker)delegate ()
+                        {
+                            textBox1.ScrollBars = ScrollBars.Horizontal;
+                            textBox1.ScrollToCaret();   //ｶｰｿﾙが画面外から入力不可になる
+                        });
+                        break;
+                    case 2:
+                        this.BeginInvoke((MethodInvoker)delegate ()
+                        {
+                            textBox1.ScrollBars = ScrollBars.Vertical;
+                            textBox1.ScrollToCaret();   //ｶｰｿﾙが画面外から入力不可になる
+                        });
+                        break;
+                    case 3:
+                        this.BeginInvoke((MethodInvoker)delegate ()
+                        {
+                            textBox1.ScrollBars = ScrollBars.Both;
+                            textBox1.ScrollToCaret();   //ｶｰｿﾙが画面外から入力不可になる
+                        });
+                        break;
+                    default:
+                        this.BeginInvoke((MethodInvoker)delegate ()
+                        {
+                            textBox1.ScrollBars = ScrollBars.None;
+                            textBox1.ScrollToCaret();   //無駄に消したり表示させないよう比較した時だけ処理する
+                        });
+                        break;
                 }
-            });
+            }
         }
 
         //UTF8で開く or 保存する設定
@@ -151,8 +157,6 @@ namespace KuroNotepad
         //ファイル・ドロップによる立ち上げ時に使われる
         public MainForm(string arg)
         {
-            //メソッド内から変数に代入
-            editFilePath = arg;
             InitializeComponent();
             // TextChanged is detached while the file loads so that setting Text does not trigger
             // the status and scrollbar handlers. It is attached again afterwards, and
@@ -163,7 +167,7 @@ namespace KuroNotepad
             try
             {
                 //UTF8対応
-                using (var sr = new StreamReader(editFilePath, Encoding.Default, true)) //BOM付きでも取得する v1.0.4.1
+                using (var sr = new StreamReader(arg, Encoding.Default, true)) //BOM付きでも取得する v1.0.4.1
                 {
                     // temptext gets the loaded text as well, so checkdirty treats a freshly loaded
                     // file as unchanged.
@@ -174,6 +178,8 @@ namespace KuroNotepad
                     if (sr.CurrentEncoding != EncodingForWriting)
                         EncodingChange();
                 }
+                //メソッド内から変数に代入
+                editFilePath = arg;
                 this.Text = Path.GetFileName(editFilePath);
             } catch (Exception ex) //v1.0.6 変更
             {
@@ -199,12 +205,20 @@ namespace KuroNotepad
             { //ドロップしたファイルを開く
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    //未保存の変更は新規と同じく保存を確認し、キャンセルなら開かない
+                    checkdirty();
+                    if (dirtyFlag)
+                    {
+                        新規ToolStripMenuItem_Click(sender, e);
+                        checkdirty();
+                        if (dirtyFlag)
+                            return;
+                    }
                     string[] drog_files = (string[])e.Data.GetData(DataFormats.FileDrop);
                     for (int i = 0; i < drog_files.Length; i++)
                     {
                         string file = drog_files[i];
-                        editFilePath = file; //UTF8対応
-                        using (var sr = new StreamReader(editFilePath, Encoding.Default, true)) //BOM付きでも取得する v1.0.4.1
+                        using (var sr = new StreamReader(file, Encoding.Default, true)) //BOM付きでも取得する v1.0.4.1
                         {
                             textBox1.Text = temptext = sr.ReadToEnd();
                             textBox1.SelectionStart = 0;
@@ -212,9 +226,8 @@ namespace KuroNotepad
                             if (sr.CurrentEncoding != EncodingForWriting)
                                 EncodingChange();
                         }
+                        editFilePath = file; //UTF8対応
                         this.Text = Path.GetFileName(editFilePath);
-                        // A drop does not go through checkdirty, so unsaved text is replaced
-                        // without a prompt.
                         break; //深く考えず一つで良いとする（最初のﾌｧｲﾙのみ）
                     }
                 }
@@ -313,13 +326,12 @@ namespace KuroNotepad
         private void openFileDlg_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
             //ロジック再改定 v1.0.8
-            editFilePath = openFileDlg.FileName; //UTF8対応
             try
             {
                 // With no byte order mark the reader keeps Encoding.Default, so a UTF-8 file
                 // without a BOM is read as ANSI. A BOM changes CurrentEncoding, and the setting is
                 // toggled whenever it differs from the current one.
-                using (var sr = new StreamReader(editFilePath, Encoding.Default, true)) //BOM付きでも取得する v1.0.4.1
+                using (var sr = new StreamReader(openFileDlg.FileName, Encoding.Default, true)) //BOM付きでも取得する v1.0.4.1
                 {
                     textBox1.Text = temptext = sr.ReadToEnd();
                     textBox1.SelectionStart = 0;
@@ -327,6 +339,7 @@ namespace KuroNotepad
                     if (sr.CurrentEncoding != EncodingForWriting)
                         EncodingChange();
                 }
+                editFilePath = openFileDlg.FileName; //UTF8対応
                 this.Text = Path.GetFileName(editFilePath);
                 openFileDlg.FileName = ""; //OpenFileDialogを開く時に最後に使ったﾌｧｲﾙ名が入った状態になるので空にする
             } catch (Exception ex)
@@ -436,6 +449,7 @@ namespace KuroNotepad
                     File.WriteAllText(editFilePath, textBox1.Text, EncodingForWriting); //UTF8対応
                     temptext = textBox1.Text;
                     this.Text = Path.GetFileName(editFilePath);
+                    dirtyFlag = false;
                 } catch (UnauthorizedAccessException ex)
                 {
                     MessageBox.Show(this, ex.Message, "クロノメモ帳", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -483,9 +497,8 @@ namespace KuroNotepad
                             // 上書き保存で例外なら名前を付けて保存
                             mnuSaveAdd_Click();
                         }
-                        // The fallback Save As does not clear dirtyFlag, so this close is
-                        // cancelled even if that save worked. The next close finds temptext equal
-                        // to the text and closes without asking.
+                        // The fallback Save As clears dirtyFlag when it writes the file, so only a
+                        // save that failed or was cancelled keeps the form open.
                         if (dirtyFlag)
                         {
                             e.Cancel = true;
@@ -720,10 +733,14 @@ namespace KuroNotepad
         {
             if (File.Exists(editFilePath))
             {
-                // The file is read again from disk with each candidate code page in turn,
-                // replacing any unsaved edits. temptext is not updated, so a re-read text that
-                // differs from the last save counts as changed. Nothing happens for an untitled
-                // document.
+                // The file is read again from disk as UTF8 first and then with each candidate
+                // code page in turn, replacing any unsaved edits. temptext is not updated, so a
+                // re-read text that differs from the last save counts as changed. Nothing happens
+                // for an untitled document.
+                textBox1.Text = File.ReadAllText(editFilePath, Encoding.UTF8);
+                textBox1.SelectionStart = 0;
+                if (MessageBox.Show("文字化けは解消されましたか?", "クロノメモ帳", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                    return;
                 textBox1.Text = File.ReadAllText(editFilePath, Encoding.GetEncoding(936));
                 textBox1.SelectionStart = 0;
                 DialogResult answer = MessageBox.Show("文字化けは解消されましたか?", "クロノメモ帳", MessageBoxButtons.YesNo);

@@ -165,6 +165,11 @@ namespace KuroNotepad.Tests
             Start(new MainForm(Path.Combine(dir, "none.txt")));
             Assert.AreEqual(1, messages.Count);
             Assert.AreEqual("", form.textBox1.Text);
+            //読めなかったファイルは保存先にならない
+            form.textBox1.Text = "abc";
+            Answer("DialogForm", f => ((Button)f.CancelButton).PerformClick());
+            Click("menuSave");
+            Assert.IsFalse(File.Exists(Path.Combine(dir, "none.txt")));
         }
 
         [Test]
@@ -443,14 +448,21 @@ namespace KuroNotepad.Tests
         [Test]
         public void MojibakeTriesCodePagesInTurn()
         {
+            //ANSI で開いた BOM なしの UTF8 は最初に直る
+            Start(new MainForm(WriteFile("utf8.txt", "日本語", new UTF8Encoding(false))));
+            AnswerMessage(DialogResult.Yes);
+            Click("mojibake");
+            Assert.AreEqual("日本語", form.textBox1.Text);
+            form.Dispose();
             string path = Path.Combine(dir, "big5.txt");
             File.WriteAllBytes(path, Encoding.GetEncoding(950).GetBytes("中文"));
             Start(new MainForm(path));
             AnswerMessage(DialogResult.No);
             AnswerMessage(DialogResult.No);
+            AnswerMessage(DialogResult.No);
             AnswerMessage(DialogResult.Yes);
             Click("mojibake");
-            Assert.AreEqual(3, messages.Count);
+            Assert.AreEqual(5, messages.Count);
             Assert.AreEqual("中文", form.textBox1.Text);
         }
 
@@ -550,11 +562,22 @@ namespace KuroNotepad.Tests
         public void DropOpensTheFirstFile()
         {
             Start(new MainForm());
-            var data = new DataObject(DataFormats.FileDrop, new[] { WriteFile("a.txt", "first", Encoding.UTF8), WriteFile("b.txt", "second", Encoding.UTF8) });
-            typeof(Control).GetMethod("OnDragDrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(form.textBox1, new object[] { new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.All) });
+            Action<string[]> drop = files => typeof(Control).GetMethod("OnDragDrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(form.textBox1, new object[] { new DragEventArgs(new DataObject(DataFormats.FileDrop, files), 0, 0, 0, DragDropEffects.All, DragDropEffects.All) });
+            drop(new[] { WriteFile("a.txt", "first", Encoding.UTF8), WriteFile("b.txt", "second", Encoding.UTF8) });
             Assert.AreEqual("first", form.textBox1.Text);
             Assert.AreEqual("a.txt", form.Text);
+            //読めなかったファイルは保存先にならない
+            AnswerMessage(DialogResult.OK);
+            drop(new[] { Path.Combine(dir, "none.txt") });
+            Click("menuSave");
+            Assert.IsFalse(File.Exists(Path.Combine(dir, "none.txt")));
+            //未保存の変更があれば確認し、キャンセルなら開かない
+            form.textBox1.Text = "changed";
+            AnswerMessage(DialogResult.Cancel);
+            drop(new[] { Path.Combine(dir, "b.txt") });
+            Assert.AreEqual(2, messages.Count);
+            Assert.AreEqual("changed", form.textBox1.Text);
         }
 
         [Test]
