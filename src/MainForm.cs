@@ -47,8 +47,8 @@ namespace KuroNotepad
         private bool UTF8Flag = true;
 
         //起動時のスクロールバー状態
-        private bool Hsb = false;
         private bool Vsb = false;
+        private bool Hsb = false;
         //最後に始めたスクロールバーのチェック
         private int scrollbarCheck = 0;
 
@@ -64,20 +64,18 @@ namespace KuroNotepad
             if (check != scrollbarCheck)
                 return;
             //行 差分を取る
-            bool _Hsb = textBox1.ClientSize.Height < size.Height + Convert.ToInt32(textBox1.Font.Size);
+            bool _Vsb = textBox1.ClientSize.Height < size.Height + Convert.ToInt32(textBox1.Font.Size);
             //横幅 差分を取る
-            bool _Vsb = textBox1.ClientSize.Width < size.Width;
+            bool _Hsb = textBox1.ClientSize.Width < size.Width;
             //前後比較で変更時だけ処理する
-            if (!Hsb == _Hsb || !Vsb == _Vsb)
+            if (!Vsb == _Vsb || !Hsb == _Hsb)
             {
                 // The new state is stored before the UI update is posted, so a second call
                 // that arrives before the update runs compares against the new values.
-                Hsb = _Hsb;
                 Vsb = _Vsb;
-                // Hsb counts 2 and Vsb counts 1. Hsb true with Vsb false gives 2, which sets
-                // the vertical bar: Hsb holds the height comparison, so it drives the vertical
-                // bar, and Vsb holds the width comparison and drives the horizontal one.
-                switch ((Hsb ? Vsb ? 3 : 2 : Vsb ? 1 : 0))
+                Hsb = _Hsb;
+                // Vsb (the height comparison) counts 2 and Hsb (the width comparison) counts 1.
+                switch ((Vsb ? Hsb ? 3 : 2 : Hsb ? 1 : 0))
                 {
                     case 1:
                         // The ScrollBars change is posted with BeginInvoke and runs after the
