@@ -212,10 +212,10 @@ namespace KuroNotepad
                         if (dirtyFlag)
                             return;
                     }
-                    string[] drog_files = (string[])e.Data.GetData(DataFormats.FileDrop);
-                    for (int i = 0; i < drog_files.Length; i++)
+                    string[] drop_files = (string[])e.Data.GetData(DataFormats.FileDrop);
+                    for (int i = 0; i < drop_files.Length; i++)
                     {
-                        string file = drog_files[i];
+                        string file = drop_files[i];
                         using (var sr = new StreamReader(file, Encoding.Default, true)) //BOM付きでも取得する v1.0.4.1
                         {
                             textBox1.Text = temptext = sr.ReadToEnd();
